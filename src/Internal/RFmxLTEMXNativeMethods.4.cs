@@ -3,7 +3,6 @@ using NationalInstruments.RFmx.InstrMX.Internal;
 namespace NationalInstruments.RFmx.LteMX.Internal
 {
     [System.Security.SuppressUnmanagedCodeSecurity]
-    [System.Security.SecurityCritical]
     internal static partial class RFmxLteMXNativeMethods
     {
         /// <summary>

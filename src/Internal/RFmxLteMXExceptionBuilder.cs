@@ -18,7 +18,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         /// Loads localized messages from the embedded resource set of this assembly; renaming that
         /// resource breaks every message built here.
         /// </summary>
-        internal static readonly System.Resources.ResourceManager ResourceManager = new System.Resources.ResourceManager("NationalInstruments.RFmx.LteMX.Internal.Resource",Assembly.GetExecutingAssembly());
+        internal static readonly System.Resources.ResourceManager ResourceManager = new System.Resources.ResourceManager("NationalInstruments.RFmx.LteMX.Internal.Resources",Assembly.GetExecutingAssembly());
 
         internal static string GetResourceString(string resourceStringName)
         {
