@@ -261,7 +261,9 @@ int RFmxLTE_ACPFetchOffsetMeasurementArray(void *handle, const char *selector, d
     if (!record)
         return lte_close(ERR_NOT_MEASURED);
     char instance[LTE_NAME_SIZE];
-    *actualArraySize = lte_count(&sel, "offset", 0);
+    /* The configured UTRA, E-UTRA and GSM offsets, or else the offsets stored. */
+    int offsets = lte_get_i32(&sel, NULL, ACP_NUMBER_OF_UTRA_OFFSETS) + lte_get_i32(&sel, NULL, ACP_NUMBER_OF_EUTRA_OFFSETS) + lte_get_i32(&sel, NULL, ACP_NUMBER_OF_GSM_OFFSETS);
+    *actualArraySize = offsets > 0 ? offsets : lte_count(&sel, "offset", 0);
     for (int i = 0; i < *actualArraySize; i++)
     {
         lte_child(instance, &sel, "offset", i);
