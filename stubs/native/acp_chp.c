@@ -73,20 +73,14 @@ static int CfgRbwFilter(void *handle, const char *selector, const int ids[3], in
 
 static int FetchTotalAggregatedPower(void *handle, const char *selector, double *totalAggregatedPower)
 {
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     *totalAggregatedPower = lte_power(record);
     return lte_close(0);
 }
 
 static int FetchSubblock(void *handle, const char *selector, int bandwidthId, int frequencyId, double *subblockPower, double *integrationBandwidth, double *frequency)
 {
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     *subblockPower = lte_power(record);
     *integrationBandwidth = lte_get_f64(&sel, NULL, bandwidthId);
     *frequency = lte_get_f64(&sel, NULL, frequencyId);
@@ -95,10 +89,7 @@ static int FetchSubblock(void *handle, const char *selector, int bandwidthId, in
 
 static int FetchCarrier(void *handle, const char *selector, int relativeId, double *absolutePower, double *relativePower)
 {
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     *absolutePower = lte_power(record);
     *relativePower = lte_get_f64(&sel, NULL, relativeId);
     return lte_close(0);
@@ -106,10 +97,7 @@ static int FetchCarrier(void *handle, const char *selector, int relativeId, doub
 
 static int FetchCarrierArray(void *handle, const char *selector, int relativeId, double *absolutePower, double *relativePower, int arraySize, int *actualArraySize)
 {
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     char instance[LTE_NAME_SIZE];
     *actualArraySize = lte_count(&sel, "carrier", NUMBER_OF_COMPONENT_CARRIERS);
     for (int i = 0; i < *actualArraySize; i++)
@@ -123,10 +111,7 @@ static int FetchCarrierArray(void *handle, const char *selector, int relativeId,
 
 static int FetchSpectrum(void *handle, const char *selector, double *x0, double *dx, float *spectrum, int arraySize, int *actualArraySize)
 {
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     lte_trace(record, x0, dx, spectrum, arraySize, actualArraySize);
     return lte_close(0);
 }
@@ -242,10 +227,7 @@ int RFmxLTE_ACPFetchSubblockMeasurement(void *handle, const char *selector, doub
 int RFmxLTE_ACPFetchOffsetMeasurement(void *handle, const char *selector, double timeout, double *lowerRelativePower, double *upperRelativePower, double *lowerAbsolutePower, double *upperAbsolutePower)
 {
     (void)timeout;
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     *lowerRelativePower = lte_get_f64(&sel, NULL, ACP_RESULTS_LOWER_OFFSET_RELATIVE_POWER);
     *upperRelativePower = lte_get_f64(&sel, NULL, ACP_RESULTS_UPPER_OFFSET_RELATIVE_POWER);
     *lowerAbsolutePower = lte_power(record);
@@ -256,10 +238,7 @@ int RFmxLTE_ACPFetchOffsetMeasurement(void *handle, const char *selector, double
 int RFmxLTE_ACPFetchOffsetMeasurementArray(void *handle, const char *selector, double timeout, double *lowerRelativePower, double *upperRelativePower, double *lowerAbsolutePower, double *upperAbsolutePower, int arraySize, int *actualArraySize)
 {
     (void)timeout;
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     char instance[LTE_NAME_SIZE];
     /* The configured UTRA, E-UTRA and GSM offsets, or else the offsets stored. */
     int offsets = lte_get_i32(&sel, NULL, ACP_NUMBER_OF_UTRA_OFFSETS) + lte_get_i32(&sel, NULL, ACP_NUMBER_OF_EUTRA_OFFSETS) + lte_get_i32(&sel, NULL, ACP_NUMBER_OF_GSM_OFFSETS);
@@ -305,10 +284,7 @@ int RFmxLTE_ACPFetchRelativePowersTrace(void *handle, const char *selector, doub
 {
     (void)timeout;
     (void)traceIndex;
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     lte_trace(record, x0, dx, relativePowersTrace, arraySize, actualArraySize);
     double totalPower = lte_power(record);
     for (int i = 0; relativePowersTrace && i < arraySize && i < *actualArraySize; i++)

@@ -37,10 +37,12 @@ int lte_fail(Session *session, int code, const char *format, ...)
     va_start(args, format);
     vsnprintf(detail, sizeof detail, format, args);
     va_end(args);
+    pthread_mutex_lock(&driverLock);
     int *lastError = session ? &session->lastError : &driverLastError;
     char *lastDescription = session ? session->lastDescription : driverLastDescription;
     *lastError = code;
     snprintf(lastDescription, 512, "%s %s", ErrorText(code), detail);
+    pthread_mutex_unlock(&driverLock);
     return code;
 }
 
@@ -686,10 +688,7 @@ int RFmxLTE_GetAllNamedResultNames(void *handle, const char *selector, char *res
 
 int RFmxLTE_ClearNamedResult(void *handle, const char *selector)
 {
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     RemoveRecord(sel.signal, record);
     return lte_close(0);
 }

@@ -124,4 +124,12 @@ int lte_copy_text(char *buffer, int size, const char *text);
     Sel sel; \
     do { int openStatus = lte_open((handle), (selector), &sel); if (openStatus < 0) return lte_close(openStatus); } while (0)
 
+/* Opens a selector and takes the record its result names, or returns the error (the result was
+ * never measured) from the calling export. */
+#define LTE_OPEN_RECORD(handle, selector, sel, record) \
+    LTE_OPEN(handle, selector, sel); \
+    Record *record = lte_record(&sel); \
+    if (!record) \
+        return lte_close(ERR_NOT_MEASURED)
+
 #endif

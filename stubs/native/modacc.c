@@ -131,10 +131,7 @@ typedef struct { int kind; int id; } Result;
  * element per component carrier into arrays of size elements. */
 static int Fetch(void *handle, const char *selector, int count, const Result *results, void **outs, int size, int *actual)
 {
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     int n = actual ? lte_count(&sel, "carrier", NUMBER_OF_COMPONENT_CARRIERS) : 1;
     if (actual)
         *actual = n;
@@ -401,10 +398,7 @@ int RFmxLTE_ModAccFetchPSSCHDMRSEVMArray(void *handle, const char *selector, dou
 
 static int FetchTrace(void *handle, const char *selector, double *x0, double *dx, float *trace, float *lowerMask, float *upperMask, int size, int *actual, int *actualMask)
 {
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     double level = lte_get_f64(&sel, "", ID_REFERENCE_LEVEL);
     int maskCount;
     lte_trace(record, x0, dx, trace, size, actual);
@@ -516,10 +510,7 @@ int RFmxLTE_ModAccFetchSpectralFlatnessTrace_DotNET(void *handle, const char *se
 int RFmxLTE_ModAccFetchSubblockInBandEmissionTrace(void *handle, const char *selector, double timeout, double *subblockInBandEmission, double *subblockInBandEmissionMask, double *subblockInBandEmissionRBIndices, int arraySize, int *actualArraySize)
 {
     (void)timeout;
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     double x0, dx, level = lte_get_f64(&sel, "", ID_REFERENCE_LEVEL);
     float *trace = arraySize > 0 ? malloc(sizeof(float) * arraySize) : NULL;
     lte_trace(record, &x0, &dx, trace, arraySize, actualArraySize);
@@ -537,10 +528,7 @@ int RFmxLTE_ModAccFetchSubblockInBandEmissionTrace(void *handle, const char *sel
 
 static int FetchSamples(void *handle, const char *selector, float *first, int firstSize, int *firstActual, float *second, int secondSize, int *secondActual)
 {
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     lte_samples(record, first, firstSize, firstActual);
     if (secondActual)
         lte_samples(record, second, secondSize, secondActual);
@@ -641,10 +629,7 @@ int RFmxLTE_ModAccFetchPSSCHConstellationTrace(void *handle, const char *selecto
 int RFmxLTE_ModAccFetchPUSCHDemodulatedBits(void *handle, const char *selector, double timeout, signed char *bits, int arraySize, int *actualArraySize)
 {
     (void)timeout;
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     *actualArraySize = record->isSpectrum ? 0 : 2 * record->count;
     for (int i = 0; bits && i < arraySize && i < *actualArraySize; i++)
         bits[i] = record->data[i] < 0;

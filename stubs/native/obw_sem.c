@@ -116,10 +116,7 @@ static const int UpperOffsetMarginIds[5] = { SEM_RESULTS_UPPER_OFFSET_MEASUREMEN
 
 static int FetchOffsetPower(void *handle, const char *selector, const char *level, const int ids[3], double *absoluteIntegratedPower, double *relativeIntegratedPower, double *absolutePeakPower, double *peakFrequency, double *relativePeakPower, int arraySize, int *actualArraySize)
 {
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     char instance[LTE_NAME_SIZE];
     int count = level ? lte_count(&sel, level, SEM_NUMBER_OF_OFFSETS) : 1;
     if (actualArraySize)
@@ -138,10 +135,7 @@ static int FetchOffsetPower(void *handle, const char *selector, const char *leve
 
 static int FetchOffsetMargin(void *handle, const char *selector, const char *level, const int ids[5], int *measurementStatus, double *margin, double *marginFrequency, double *marginAbsolutePower, double *marginRelativePower, int arraySize, int *actualArraySize)
 {
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     char instance[LTE_NAME_SIZE];
     int count = level ? lte_count(&sel, level, SEM_NUMBER_OF_OFFSETS) : 1;
     if (actualArraySize)
@@ -160,10 +154,7 @@ static int FetchOffsetMargin(void *handle, const char *selector, const char *lev
 
 static int FetchCarrier(void *handle, const char *selector, const char *level, double *absoluteIntegratedPower, double *relativeIntegratedPower, int arraySize, int *actualArraySize)
 {
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     char instance[LTE_NAME_SIZE];
     int count = level ? lte_count(&sel, level, NUMBER_OF_COMPONENT_CARRIERS) : 1;
     if (actualArraySize)
@@ -329,10 +320,7 @@ int RFmxLTE_SEMCfgComponentCarrierMaximumOutputPowerArray(void *handle, const ch
 int RFmxLTE_OBWFetchMeasurement(void *handle, const char *selector, double timeout, double *occupiedBandwidth, double *absolutePower, double *startFrequency, double *stopFrequency)
 {
     (void)timeout;
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     *occupiedBandwidth = lte_get_f64(&sel, NULL, OBW_RESULTS_OCCUPIED_BANDWIDTH);
     *absolutePower = lte_power(record);
     *startFrequency = lte_get_f64(&sel, NULL, OBW_RESULTS_START_FREQUENCY);
@@ -343,10 +331,7 @@ int RFmxLTE_OBWFetchMeasurement(void *handle, const char *selector, double timeo
 int RFmxLTE_OBWFetchSpectrum(void *handle, const char *selector, double timeout, double *x0, double *dx, float *spectrum, int arraySize, int *actualArraySize)
 {
     (void)timeout;
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     lte_trace(record, x0, dx, spectrum, arraySize, actualArraySize);
     return lte_close(0);
 }
@@ -356,10 +341,7 @@ int RFmxLTE_OBWFetchSpectrum(void *handle, const char *selector, double timeout,
 int RFmxLTE_SEMFetchTotalAggregatedPower(void *handle, const char *selector, double timeout, double *totalAggregatedPower)
 {
     (void)timeout;
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     *totalAggregatedPower = lte_power(record);
     return lte_close(0);
 }
@@ -367,10 +349,7 @@ int RFmxLTE_SEMFetchTotalAggregatedPower(void *handle, const char *selector, dou
 int RFmxLTE_SEMFetchMeasurementStatus(void *handle, const char *selector, double timeout, int *measurementStatus)
 {
     (void)timeout;
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     *measurementStatus = lte_get_i32(&sel, NULL, SEM_RESULTS_MEASUREMENT_STATUS);
     return lte_close(0);
 }
@@ -378,10 +357,7 @@ int RFmxLTE_SEMFetchMeasurementStatus(void *handle, const char *selector, double
 int RFmxLTE_SEMFetchSubblockMeasurement(void *handle, const char *selector, double timeout, double *subblockPower, double *integrationBandwidth, double *frequency)
 {
     (void)timeout;
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     *subblockPower = lte_power(record);
     *integrationBandwidth = lte_get_f64(&sel, NULL, SEM_RESULTS_SUBBLOCK_INTEGRATION_BANDWIDTH);
     *frequency = lte_get_f64(&sel, NULL, SEM_RESULTS_SUBBLOCK_CENTER_FREQUENCY);
@@ -391,10 +367,7 @@ int RFmxLTE_SEMFetchSubblockMeasurement(void *handle, const char *selector, doub
 int RFmxLTE_SEMFetchSpectrum(void *handle, const char *selector, double timeout, double *x0, double *dx, float *spectrum, float *compositeMask, int arraySize, int *actualArraySize)
 {
     (void)timeout;
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     lte_trace(record, x0, dx, spectrum, arraySize, actualArraySize);
     lte_flat_trace(record, lte_get_f64(&sel, "", ID_REFERENCE_LEVEL), compositeMask, arraySize, actualArraySize);
     return lte_close(0);

@@ -64,10 +64,7 @@ int RFmxLTE_SlotPhaseCfgSynchronizationModeAndInterval(void *handle, const char 
 int RFmxLTE_PVTFetchMeasurement(void *handle, const char *selector, double timeout, int *measurementStatus, double *meanAbsoluteOffPowerBefore, double *meanAbsoluteOffPowerAfter, double *meanAbsoluteOnPower, double *burstWidth)
 {
     (void)timeout;
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     *measurementStatus = lte_get_i32(&sel, NULL, PVT_RESULTS_MEASUREMENT_STATUS);
     *meanAbsoluteOffPowerBefore = lte_get_f64(&sel, NULL, PVT_RESULTS_MEAN_ABSOLUTE_OFF_POWER_BEFORE);
     *meanAbsoluteOffPowerAfter = lte_get_f64(&sel, NULL, PVT_RESULTS_MEAN_ABSOLUTE_OFF_POWER_AFTER);
@@ -79,10 +76,7 @@ int RFmxLTE_PVTFetchMeasurement(void *handle, const char *selector, double timeo
 int RFmxLTE_PVTFetchMeasurementArray(void *handle, const char *selector, double timeout, int *measurementStatus, double *meanAbsoluteOffPowerBefore, double *meanAbsoluteOffPowerAfter, double *meanAbsoluteOnPower, double *burstWidth, int arraySize, int *actualArraySize)
 {
     (void)timeout;
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     char instance[LTE_NAME_SIZE];
     int n = lte_count(&sel, "carrier", NUMBER_OF_COMPONENT_CARRIERS);
     *actualArraySize = n;
@@ -101,10 +95,7 @@ int RFmxLTE_PVTFetchMeasurementArray(void *handle, const char *selector, double 
 int RFmxLTE_PVTFetchSignalPowerTrace(void *handle, const char *selector, double timeout, double *x0, double *dx, float *signalPower, float *absoluteLimit, int arraySize, int *actualArraySize)
 {
     (void)timeout;
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     lte_trace(record, x0, dx, signalPower, arraySize, actualArraySize);
     lte_flat_trace(record, lte_get_f64(&sel, "", ID_REFERENCE_LEVEL), absoluteLimit, arraySize, actualArraySize);
     return lte_close(0);
@@ -113,10 +104,7 @@ int RFmxLTE_PVTFetchSignalPowerTrace(void *handle, const char *selector, double 
 int RFmxLTE_SlotPowerFetchPowers(void *handle, const char *selector, double timeout, double *subframePower, double *subframePowerDelta, int arraySize, int *actualArraySize)
 {
     (void)timeout;
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     int n = lte_count(&sel, "subframe", SLOTPOWER_MEASUREMENT_LENGTH);
     *actualArraySize = n;
     for (int i = 0; i < n; i++)
@@ -169,10 +157,7 @@ int RFmxLTE_SlotPhaseFetchMaximumPhaseDiscontinuityArray(void *handle, const cha
 /* A phase error trace on the record's time axis: no analysis is done, so the error is 0 at every point. */
 static int PhaseErrorTrace(void *handle, const char *selector, double *x0, double *dx, float *values, int arraySize, int *actualArraySize)
 {
-    LTE_OPEN(handle, selector, sel);
-    Record *record = lte_record(&sel);
-    if (!record)
-        return lte_close(ERR_NOT_MEASURED);
+    LTE_OPEN_RECORD(handle, selector, sel, record);
     lte_trace(record, x0, dx, NULL, 0, actualArraySize);
     lte_flat_trace(record, 0, values, arraySize, actualArraySize);
     return lte_close(0);

@@ -96,7 +96,6 @@ namespace LteMX.Tests
         [Fact]
         public void EarfcnGivesTheBandTableFrequency()
         {
-#pragma warning disable CS0618
             RFmxLteMX.CalculateFrequencyFromEarfcn(RFmxLteMXLinkDirection.Uplink, 1, 18300, out double uplink);
             RFmxLteMX.CalculateFrequencyFromEarfcn(RFmxLteMXLinkDirection.Downlink, 7, 3100, out double downlink);
             Assert.Equal((1.95e9, 2.655e9), (uplink, downlink));
@@ -104,7 +103,6 @@ namespace LteMX.Tests
             Assert.Contains("The band is not supported.", unknownBand.Message);
             var outOfBand = Assert.Throws<RFmxException>(() => RFmxLteMX.CalculateFrequencyFromEarfcn(RFmxLteMXLinkDirection.Downlink, 1, 600, out _));
             Assert.Contains("-380106", outOfBand.Message);
-#pragma warning restore CS0618
 
             using RFmxInstrMX session = TestData.OpenSession();
             RFmxLteMX lte = session.GetLteSignalConfiguration();
