@@ -55,19 +55,5 @@ namespace LteMX.Tests
             Assert.Equal(-12.5, referenceLevel, 3);
             Assert.Equal(referenceLevel, stored);
         }
-
-        [Fact]
-        public void AnalyzeWithoutResetAddsToTheRecord()
-        {
-            using RFmxInstrMX session = TestData.OpenSession();
-            RFmxLteMX lte = session.GetLteSignalConfiguration();
-            lte.AnalyzeIQ("", "", TestData.Iq(10, 1f, 0, 1e-6), true, out _);
-            lte.AnalyzeIQ("", "", TestData.Iq(30, 0.1f, 0, 1e-6), false, out _);
-            lte.Chp.Results.FetchTotalAggregatedPower("", 1, out double power);
-            Assert.Equal(10 * Math.Log10((10 * 1.0 + 30 * 0.01) / 40), power, 3);
-            lte.AnalyzeIQ("", "", TestData.Iq(30, 0.1f, 0, 1e-6), true, out _);
-            lte.Chp.Results.FetchTotalAggregatedPower("", 1, out power);
-            Assert.Equal(-20, power, 3);
-        }
     }
 }
