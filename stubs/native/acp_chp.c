@@ -38,22 +38,6 @@
 
 /* Shared bodies of the ACP and CHP exports. */
 
-static int CfgI32(void *handle, const char *selector, int id, int value)
-{
-    LTE_OPEN(handle, selector, sel);
-    lte_set_i32(&sel, NULL, id, value);
-    return lte_close(0);
-}
-
-static int CfgAveraging(void *handle, const char *selector, const int ids[3], int averagingEnabled, int averagingCount, int averagingType)
-{
-    LTE_OPEN(handle, selector, sel);
-    lte_set_i32(&sel, NULL, ids[0], averagingEnabled);
-    lte_set_i32(&sel, NULL, ids[1], averagingCount);
-    lte_set_i32(&sel, NULL, ids[2], averagingType);
-    return lte_close(0);
-}
-
 static int CfgSweepTime(void *handle, const char *selector, int autoId, int intervalId, int sweepTimeAuto, double sweepTimeInterval)
 {
     LTE_OPEN(handle, selector, sel);
@@ -132,12 +116,12 @@ static const int ChpRbwIds[3] = { CHP_RBW_FILTER_AUTO_BANDWIDTH, CHP_RBW_FILTER_
 
 int RFmxLTE_CHPCfgIntegrationBandwidthType(void *handle, const char *selector, int integrationBandwidthType)
 {
-    return CfgI32(handle, selector, CHP_INTEGRATION_BANDWIDTH_TYPE, integrationBandwidthType);
+    return lte_cfg_i32(handle, selector, CHP_INTEGRATION_BANDWIDTH_TYPE, integrationBandwidthType);
 }
 
 int RFmxLTE_CHPCfgAveraging(void *handle, const char *selector, int averagingEnabled, int averagingCount, int averagingType)
 {
-    return CfgAveraging(handle, selector, ChpAveragingIds, averagingEnabled, averagingCount, averagingType);
+    return lte_cfg_averaging(handle, selector, ChpAveragingIds, averagingEnabled, averagingCount, averagingType);
 }
 
 int RFmxLTE_CHPCfgSweepTime(void *handle, const char *selector, int sweepTimeAuto, double sweepTimeInterval)
@@ -154,17 +138,17 @@ int RFmxLTE_CHPCfgRBWFilter(void *handle, const char *selector, int rbwAuto, dou
 
 int RFmxLTE_ACPCfgMeasurementMethod(void *handle, const char *selector, int measurementMethod)
 {
-    return CfgI32(handle, selector, ACP_MEASUREMENT_METHOD, measurementMethod);
+    return lte_cfg_i32(handle, selector, ACP_MEASUREMENT_METHOD, measurementMethod);
 }
 
 int RFmxLTE_ACPCfgAveraging(void *handle, const char *selector, int averagingEnabled, int averagingCount, int averagingType)
 {
-    return CfgAveraging(handle, selector, AcpAveragingIds, averagingEnabled, averagingCount, averagingType);
+    return lte_cfg_averaging(handle, selector, AcpAveragingIds, averagingEnabled, averagingCount, averagingType);
 }
 
 int RFmxLTE_ACPCfgNoiseCompensationEnabled(void *handle, const char *selector, int noiseCompensationEnabled)
 {
-    return CfgI32(handle, selector, ACP_NOISE_COMPENSATION_ENABLED, noiseCompensationEnabled);
+    return lte_cfg_i32(handle, selector, ACP_NOISE_COMPENSATION_ENABLED, noiseCompensationEnabled);
 }
 
 int RFmxLTE_ACPCfgRBWFilter(void *handle, const char *selector, int rbwAuto, double rbw, int rbwFilterType)
@@ -187,27 +171,27 @@ int RFmxLTE_ACPCfgUTRAAndEUTRAOffsets(void *handle, const char *selector, int nu
 
 int RFmxLTE_ACPCfgPowerUnits(void *handle, const char *selector, int powerUnits)
 {
-    return CfgI32(handle, selector, ACP_POWER_UNITS, powerUnits);
+    return lte_cfg_i32(handle, selector, ACP_POWER_UNITS, powerUnits);
 }
 
 int RFmxLTE_ACPCfgConfigurableNumberOfOffsetsEnabled(void *handle, const char *selector, int configurableNumberOfOffsetsEnabled)
 {
-    return CfgI32(handle, selector, ACP_CONFIGURABLE_NUMBER_OF_OFFSETS_ENABLED, configurableNumberOfOffsetsEnabled);
+    return lte_cfg_i32(handle, selector, ACP_CONFIGURABLE_NUMBER_OF_OFFSETS_ENABLED, configurableNumberOfOffsetsEnabled);
 }
 
 int RFmxLTE_ACPCfgNumberOfUTRAOffsets(void *handle, const char *selector, int numberOfUtraOffsets)
 {
-    return CfgI32(handle, selector, ACP_NUMBER_OF_UTRA_OFFSETS, numberOfUtraOffsets);
+    return lte_cfg_i32(handle, selector, ACP_NUMBER_OF_UTRA_OFFSETS, numberOfUtraOffsets);
 }
 
 int RFmxLTE_ACPCfgNumberOfEUTRAOffsets(void *handle, const char *selector, int numberOfEutraOffsets)
 {
-    return CfgI32(handle, selector, ACP_NUMBER_OF_EUTRA_OFFSETS, numberOfEutraOffsets);
+    return lte_cfg_i32(handle, selector, ACP_NUMBER_OF_EUTRA_OFFSETS, numberOfEutraOffsets);
 }
 
 int RFmxLTE_ACPCfgNumberOfGSMOffsets(void *handle, const char *selector, int numberOfGsmOffsets)
 {
-    return CfgI32(handle, selector, ACP_NUMBER_OF_GSM_OFFSETS, numberOfGsmOffsets);
+    return lte_cfg_i32(handle, selector, ACP_NUMBER_OF_GSM_OFFSETS, numberOfGsmOffsets);
 }
 
 /* ACP results. */

@@ -120,20 +120,6 @@ static int EarfcnFrequency(Session *session, int linkDirection, int band, int ea
     return lte_fail(session, ERR_UNKNOWN_BAND, "Band %d.", band);
 }
 
-static int SetI32(void *handle, const char *selector, int id, int value)
-{
-    LTE_OPEN(handle, selector, sel);
-    lte_set_i32(&sel, NULL, id, value);
-    return lte_close(0);
-}
-
-static int SetF64(void *handle, const char *selector, int id, double value)
-{
-    LTE_OPEN(handle, selector, sel);
-    lte_set_f64(&sel, NULL, id, value);
-    return lte_close(0);
-}
-
 static int SetTwoI32(void *handle, const char *selector, int id1, int value1, int id2, int value2)
 {
     LTE_OPEN(handle, selector, sel);
@@ -171,17 +157,17 @@ int RFmxLTE_CalculateFrequencyFromEARFCN(int linkDirection, int band, int earfcn
 
 int RFmxLTE_CfgAutoDMRSDetectionEnabled(void *handle, const char *selector, int autoDmrsDetectionEnabled)
 {
-    return SetI32(handle, selector, AUTO_DMRS_DETECTION_ENABLED, autoDmrsDetectionEnabled);
+    return lte_cfg_i32(handle, selector, AUTO_DMRS_DETECTION_ENABLED, autoDmrsDetectionEnabled);
 }
 
 int RFmxLTE_CfgNumberOfSubblocks(void *handle, const char *selector, int numberOfSubblocks)
 {
-    return SetI32(handle, selector, NUMBER_OF_SUBBLOCKS, numberOfSubblocks);
+    return lte_cfg_i32(handle, selector, NUMBER_OF_SUBBLOCKS, numberOfSubblocks);
 }
 
 int RFmxLTE_CfgReferenceLevel(void *handle, const char *selector, double referenceLevel)
 {
-    return SetF64(handle, selector, ID_REFERENCE_LEVEL, referenceLevel);
+    return lte_cfg_f64(handle, selector, ID_REFERENCE_LEVEL, referenceLevel);
 }
 
 int RFmxLTE_CfgRF(void *handle, const char *selector, double centerFrequency, double referenceLevel, double externalAttenuation)
@@ -195,22 +181,22 @@ int RFmxLTE_CfgRF(void *handle, const char *selector, double centerFrequency, do
 
 int RFmxLTE_CfgExternalAttenuation(void *handle, const char *selector, double externalAttenuation)
 {
-    return SetF64(handle, selector, EXTERNAL_ATTENUATION, externalAttenuation);
+    return lte_cfg_f64(handle, selector, EXTERNAL_ATTENUATION, externalAttenuation);
 }
 
 int RFmxLTE_CfgFrequency(void *handle, const char *selector, double centerFrequency)
 {
-    return SetF64(handle, selector, CENTER_FREQUENCY, centerFrequency);
+    return lte_cfg_f64(handle, selector, CENTER_FREQUENCY, centerFrequency);
 }
 
 int RFmxLTE_CfgNumberOfComponentCarriers(void *handle, const char *selector, int numberOfComponentCarriers)
 {
-    return SetI32(handle, selector, NUMBER_OF_COMPONENT_CARRIERS, numberOfComponentCarriers);
+    return lte_cfg_i32(handle, selector, NUMBER_OF_COMPONENT_CARRIERS, numberOfComponentCarriers);
 }
 
 int RFmxLTE_CfgBand(void *handle, const char *selector, int band)
 {
-    return SetI32(handle, selector, BAND, band);
+    return lte_cfg_i32(handle, selector, BAND, band);
 }
 
 int RFmxLTE_CfgDuplexScheme(void *handle, const char *selector, int duplexScheme, int uplinkDownlinkConfiguration)
@@ -220,39 +206,39 @@ int RFmxLTE_CfgDuplexScheme(void *handle, const char *selector, int duplexScheme
 
 int RFmxLTE_CfgLinkDirection(void *handle, const char *selector, int linkDirection)
 {
-    return SetI32(handle, selector, LINK_DIRECTION, linkDirection);
+    return lte_cfg_i32(handle, selector, LINK_DIRECTION, linkDirection);
 }
 
 int RFmxLTE_CfgNumberOfDUTAntennas(void *handle, const char *selector, int numberOfDutAntennas)
 {
-    return SetI32(handle, selector, NUMBER_OF_DUT_ANTENNAS, numberOfDutAntennas);
+    return lte_cfg_i32(handle, selector, NUMBER_OF_DUT_ANTENNAS, numberOfDutAntennas);
 }
 
 int RFmxLTE_CfgTransmitAntennaToAnalyze(void *handle, const char *selector, int transmitAntennaToAnalyze)
 {
-    return SetI32(handle, selector, TRANSMIT_ANTENNA_TO_ANALYZE, transmitAntennaToAnalyze);
+    return lte_cfg_i32(handle, selector, TRANSMIT_ANTENNA_TO_ANALYZE, transmitAntennaToAnalyze);
 }
 
 int RFmxLTE_CfgeNodeBCategory(void *handle, const char *selector, int eNodeBCategory)
 {
-    return SetI32(handle, selector, ENODEB_CATEGORY, eNodeBCategory);
+    return lte_cfg_i32(handle, selector, ENODEB_CATEGORY, eNodeBCategory);
 }
 
 int RFmxLTE_CfgReferenceLevelUnits(void *handle, const char *selector, int referenceLevelUnits)
 {
-    return SetI32(handle, selector, REFERENCE_LEVEL_UNITS, referenceLevelUnits);
+    return lte_cfg_i32(handle, selector, REFERENCE_LEVEL_UNITS, referenceLevelUnits);
 }
 
 int RFmxLTE_CfgSubblockFrequencyDefinition(void *handle, const char *selector, int subblockFrequencyDefinition)
 {
-    return SetI32(handle, selector, SUBBLOCK_FREQUENCY_DEFINITION, subblockFrequencyDefinition);
+    return lte_cfg_i32(handle, selector, SUBBLOCK_FREQUENCY_DEFINITION, subblockFrequencyDefinition);
 }
 
 /* Triggers. */
 
 int RFmxLTE_DisableTrigger(void *handle, const char *selector)
 {
-    return SetI32(handle, selector, TRIGGER_TYPE, TRIGGER_TYPE_NONE);
+    return lte_cfg_i32(handle, selector, TRIGGER_TYPE, TRIGGER_TYPE_NONE);
 }
 
 int RFmxLTE_CfgDigitalEdgeTrigger(void *handle, const char *selector, const char *digitalEdgeTriggerSource, int digitalEdgeTriggerEdge, double triggerDelay, int enableTrigger)
@@ -317,12 +303,12 @@ int RFmxLTE_CfgComponentCarrierSpacing(void *handle, const char *selector, int c
 
 int RFmxLTE_CfgAutoResourceBlockDetectionEnabled(void *handle, const char *selector, int autoResourceBlockDetectionEnabled)
 {
-    return SetI32(handle, selector, AUTO_RESOURCE_BLOCK_DETECTION_ENABLED, autoResourceBlockDetectionEnabled);
+    return lte_cfg_i32(handle, selector, AUTO_RESOURCE_BLOCK_DETECTION_ENABLED, autoResourceBlockDetectionEnabled);
 }
 
 int RFmxLTE_CfgNumberOfPUSCHResourceBlockClusters(void *handle, const char *selector, int numberOfResourceBlockClusters)
 {
-    return SetI32(handle, selector, PUSCH_NUMBER_OF_RESOURCE_BLOCK_CLUSTERS, numberOfResourceBlockClusters);
+    return lte_cfg_i32(handle, selector, PUSCH_NUMBER_OF_RESOURCE_BLOCK_CLUSTERS, numberOfResourceBlockClusters);
 }
 
 int RFmxLTE_CfgPUSCHResourceBlocks(void *handle, const char *selector, int resourceBlockOffset, int numberOfResourceBlocks)
@@ -332,7 +318,7 @@ int RFmxLTE_CfgPUSCHResourceBlocks(void *handle, const char *selector, int resou
 
 int RFmxLTE_CfgPUSCHModulationType(void *handle, const char *selector, int modulationType)
 {
-    return SetI32(handle, selector, PUSCH_MODULATION_TYPE, modulationType);
+    return lte_cfg_i32(handle, selector, PUSCH_MODULATION_TYPE, modulationType);
 }
 
 int RFmxLTE_CfgPSSCHResourceBlocks(void *handle, const char *selector, int resourceBlockOffset, int numberOfResourceBlocks)
@@ -342,24 +328,24 @@ int RFmxLTE_CfgPSSCHResourceBlocks(void *handle, const char *selector, int resou
 
 int RFmxLTE_CfgPSSCHModulationType(void *handle, const char *selector, int modulationType)
 {
-    return SetI32(handle, selector, PSSCH_MODULATION_TYPE, modulationType);
+    return lte_cfg_i32(handle, selector, PSSCH_MODULATION_TYPE, modulationType);
 }
 
 /* Downlink. */
 
 int RFmxLTE_CfgDownlinkAutoCellIDDetectionEnabled(void *handle, const char *selector, int autoCellIDDetectionEnabled)
 {
-    return SetI32(handle, selector, DOWNLINK_AUTO_CELL_ID_DETECTION_ENABLED, autoCellIDDetectionEnabled);
+    return lte_cfg_i32(handle, selector, DOWNLINK_AUTO_CELL_ID_DETECTION_ENABLED, autoCellIDDetectionEnabled);
 }
 
 int RFmxLTE_CfgDownlinkChannelConfigurationMode(void *handle, const char *selector, int channelConfigurationMode)
 {
-    return SetI32(handle, selector, DOWNLINK_CHANNEL_CONFIGURATION_MODE, channelConfigurationMode);
+    return lte_cfg_i32(handle, selector, DOWNLINK_CHANNEL_CONFIGURATION_MODE, channelConfigurationMode);
 }
 
 int RFmxLTE_CfgDownlinkTestModel(void *handle, const char *selector, int downlinkTestModel)
 {
-    return SetI32(handle, selector, DOWNLINK_TEST_MODEL, downlinkTestModel);
+    return lte_cfg_i32(handle, selector, DOWNLINK_TEST_MODEL, downlinkTestModel);
 }
 
 int RFmxLTE_CfgDownlinkTestModelArray(void *handle, const char *selector, const int *downlinkTestModel, int arraySize)
@@ -371,7 +357,7 @@ int RFmxLTE_CfgDownlinkTestModelArray(void *handle, const char *selector, const 
 
 int RFmxLTE_CfgCellSpecificRatio(void *handle, const char *selector, int cellSpecificRatio)
 {
-    return SetI32(handle, selector, DOWNLINK_USER_DEFINED_CELL_SPECIFIC_RATIO, cellSpecificRatio);
+    return lte_cfg_i32(handle, selector, DOWNLINK_USER_DEFINED_CELL_SPECIFIC_RATIO, cellSpecificRatio);
 }
 
 int RFmxLTE_CfgDownlinkSynchronizationSignal(void *handle, const char *selector, double pssPower, double sssPower)
@@ -384,17 +370,17 @@ int RFmxLTE_CfgDownlinkSynchronizationSignal(void *handle, const char *selector,
 
 int RFmxLTE_CfgPBCH(void *handle, const char *selector, double pbchPower)
 {
-    return SetF64(handle, selector, PBCH_POWER, pbchPower);
+    return lte_cfg_f64(handle, selector, PBCH_POWER, pbchPower);
 }
 
 int RFmxLTE_CfgPDCCH(void *handle, const char *selector, double pdcchPower)
 {
-    return SetF64(handle, selector, PDCCH_POWER, pdcchPower);
+    return lte_cfg_f64(handle, selector, PDCCH_POWER, pdcchPower);
 }
 
 int RFmxLTE_CfgDownlinkNumberOfSubframes(void *handle, const char *selector, int numberOfSubframes)
 {
-    return SetI32(handle, selector, DOWNLINK_NUMBER_OF_SUBFRAMES, numberOfSubframes);
+    return lte_cfg_i32(handle, selector, DOWNLINK_NUMBER_OF_SUBFRAMES, numberOfSubframes);
 }
 
 int RFmxLTE_CfgPCFICH(void *handle, const char *selector, int cfi, double power)
@@ -416,7 +402,7 @@ int RFmxLTE_CfgPHICH(void *handle, const char *selector, int resource, int durat
 
 int RFmxLTE_CfgNumberOfPDSCHChannels(void *handle, const char *selector, int numberOfPdschChannels)
 {
-    return SetI32(handle, selector, NUMBER_OF_PDSCH_CHANNELS, numberOfPdschChannels);
+    return lte_cfg_i32(handle, selector, NUMBER_OF_PDSCH_CHANNELS, numberOfPdschChannels);
 }
 
 int RFmxLTE_CfgPDSCH(void *handle, const char *selector, int cw0ModulationType, const char *recourceBlockAllocation, double power)
@@ -447,12 +433,12 @@ int RFmxLTE_CfgNBIoTComponentCarrier(void *handle, const char *selector, int nCe
 
 int RFmxLTE_CfgAutoNPUSCHChannelDetectionEnabled(void *handle, const char *selector, int autoNPuschChannelDetectionEnabled)
 {
-    return SetI32(handle, selector, AUTO_NPUSCH_CHANNEL_DETECTION_ENABLED, autoNPuschChannelDetectionEnabled);
+    return lte_cfg_i32(handle, selector, AUTO_NPUSCH_CHANNEL_DETECTION_ENABLED, autoNPuschChannelDetectionEnabled);
 }
 
 int RFmxLTE_CfgNPUSCHFormat(void *handle, const char *selector, int format)
 {
-    return SetI32(handle, selector, NPUSCH_FORMAT, format);
+    return lte_cfg_i32(handle, selector, NPUSCH_FORMAT, format);
 }
 
 int RFmxLTE_CfgNPUSCHTones(void *handle, const char *selector, int toneOffset, int numberOfTones, int modulationType)
@@ -477,10 +463,10 @@ int RFmxLTE_CfgNPUSCHDMRS(void *handle, const char *selector, int nPuschDmrsBase
 
 int RFmxLTE_CfgNPUSCHStartingSlot(void *handle, const char *selector, int startingSlot)
 {
-    return SetI32(handle, selector, NPUSCH_STARTING_SLOT, startingSlot);
+    return lte_cfg_i32(handle, selector, NPUSCH_STARTING_SLOT, startingSlot);
 }
 
 int RFmxLTE_CfgEMTCAnalysisEnabled(void *handle, const char *selector, int emtcAnalysisEnabled)
 {
-    return SetI32(handle, selector, EMTC_ANALYSIS_ENABLED, emtcAnalysisEnabled);
+    return lte_cfg_i32(handle, selector, EMTC_ANALYSIS_ENABLED, emtcAnalysisEnabled);
 }

@@ -327,6 +327,29 @@ void lte_samples(const Record *record, float *buffer, int size, int *actual)
     }
 }
 
+int lte_cfg_i32(void *handle, const char *selector, int id, int value)
+{
+    LTE_OPEN(handle, selector, sel);
+    lte_set_i32(&sel, NULL, id, value);
+    return lte_close(0);
+}
+
+int lte_cfg_f64(void *handle, const char *selector, int id, double value)
+{
+    LTE_OPEN(handle, selector, sel);
+    lte_set_f64(&sel, NULL, id, value);
+    return lte_close(0);
+}
+
+int lte_cfg_averaging(void *handle, const char *selector, const int ids[3], int averagingEnabled, int averagingCount, int averagingType)
+{
+    LTE_OPEN(handle, selector, sel);
+    lte_set_i32(&sel, NULL, ids[0], averagingEnabled);
+    lte_set_i32(&sel, NULL, ids[1], averagingCount);
+    lte_set_i32(&sel, NULL, ids[2], averagingType);
+    return lte_close(0);
+}
+
 void lte_put_f64(double *buffer, int size, int index, double value)
 {
     if (buffer && index < size)

@@ -111,6 +111,12 @@ void lte_flat_trace(const Record *record, double value, float *buffer, int size,
 /* The record's IQ samples as pairs of floats. */
 void lte_samples(const Record *record, float *buffer, int size, int *actual);
 
+/* Configure exports that store their arguments at the selector's own instance: one value, or an
+ * averaging triple (enabled, count, type) under its three ids. */
+int lte_cfg_i32(void *handle, const char *selector, int id, int value);
+int lte_cfg_f64(void *handle, const char *selector, int id, double value);
+int lte_cfg_averaging(void *handle, const char *selector, const int ids[3], int averagingEnabled, int averagingCount, int averagingType);
+
 /* Writes value into buffer[index] when the buffer is given and the index fits its size. */
 void lte_put_f64(double *buffer, int size, int index, double value);
 void lte_put_i32(int *buffer, int size, int index, int value);

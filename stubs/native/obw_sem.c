@@ -57,21 +57,7 @@
 #define SEM_RESULTS_UPPER_OFFSET_MARGIN_RELATIVE_POWER 3178568
 #define SEM_RESULTS_UPPER_OFFSET_MARGIN_FREQUENCY 3178569
 
-/* Shared bodies of the configure exports: up to three values, each stored under its id. */
-
-static int CfgI32(void *handle, const char *selector, int id, int value)
-{
-    LTE_OPEN(handle, selector, sel);
-    lte_set_i32(&sel, NULL, id, value);
-    return lte_close(0);
-}
-
-static int CfgF64(void *handle, const char *selector, int id, double value)
-{
-    LTE_OPEN(handle, selector, sel);
-    lte_set_f64(&sel, NULL, id, value);
-    return lte_close(0);
-}
+/* Shared bodies of the configure exports: two values, each stored under its id. */
 
 static int CfgI32F64(void *handle, const char *selector, int i32Id, int i32Value, int f64Id, double f64Value)
 {
@@ -86,15 +72,6 @@ static int CfgF64Pair(void *handle, const char *selector, int firstId, double fi
     LTE_OPEN(handle, selector, sel);
     lte_set_f64(&sel, NULL, firstId, first);
     lte_set_f64(&sel, NULL, secondId, second);
-    return lte_close(0);
-}
-
-static int CfgAveraging(void *handle, const char *selector, const int ids[3], int averagingEnabled, int averagingCount, int averagingType)
-{
-    LTE_OPEN(handle, selector, sel);
-    lte_set_i32(&sel, NULL, ids[0], averagingEnabled);
-    lte_set_i32(&sel, NULL, ids[1], averagingCount);
-    lte_set_i32(&sel, NULL, ids[2], averagingType);
     return lte_close(0);
 }
 
@@ -184,7 +161,7 @@ int RFmxLTE_OBWCfgRBWFilter(void *handle, const char *selector, int rbwAuto, dou
 
 int RFmxLTE_OBWCfgAveraging(void *handle, const char *selector, int averagingEnabled, int averagingCount, int averagingType)
 {
-    return CfgAveraging(handle, selector, ObwAveragingIds, averagingEnabled, averagingCount, averagingType);
+    return lte_cfg_averaging(handle, selector, ObwAveragingIds, averagingEnabled, averagingCount, averagingType);
 }
 
 int RFmxLTE_OBWCfgSweepTime(void *handle, const char *selector, int sweepTimeAuto, double sweepTimeInterval)
@@ -196,7 +173,7 @@ int RFmxLTE_OBWCfgSweepTime(void *handle, const char *selector, int sweepTimeAut
 
 int RFmxLTE_SEMCfgAveraging(void *handle, const char *selector, int averagingEnabled, int averagingCount, int averagingType)
 {
-    return CfgAveraging(handle, selector, SemAveragingIds, averagingEnabled, averagingCount, averagingType);
+    return lte_cfg_averaging(handle, selector, SemAveragingIds, averagingEnabled, averagingCount, averagingType);
 }
 
 int RFmxLTE_SEMCfgSweepTime(void *handle, const char *selector, int sweepTimeAuto, double sweepTimeInterval)
@@ -206,12 +183,12 @@ int RFmxLTE_SEMCfgSweepTime(void *handle, const char *selector, int sweepTimeAut
 
 int RFmxLTE_SEMCfgUplinkMaskType(void *handle, const char *selector, int uplinkMaskType)
 {
-    return CfgI32(handle, selector, SEM_UPLINK_MASK_TYPE, uplinkMaskType);
+    return lte_cfg_i32(handle, selector, SEM_UPLINK_MASK_TYPE, uplinkMaskType);
 }
 
 int RFmxLTE_SEMCfgStandardMaskType(void *handle, const char *selector, int standardMaskType)
 {
-    return CfgI32(handle, selector, SEM_UPLINK_MASK_TYPE, standardMaskType);
+    return lte_cfg_i32(handle, selector, SEM_UPLINK_MASK_TYPE, standardMaskType);
 }
 
 int RFmxLTE_SEMCfgDownlinkMask(void *handle, const char *selector, int downlinkMaskType, double deltaFMaximum, double aggregatedMaximumPower)
@@ -225,7 +202,7 @@ int RFmxLTE_SEMCfgDownlinkMask(void *handle, const char *selector, int downlinkM
 
 int RFmxLTE_SEMCfgNumberOfOffsets(void *handle, const char *selector, int numberOfOffsets)
 {
-    return CfgI32(handle, selector, SEM_NUMBER_OF_OFFSETS, numberOfOffsets);
+    return lte_cfg_i32(handle, selector, SEM_NUMBER_OF_OFFSETS, numberOfOffsets);
 }
 
 int RFmxLTE_SEMCfgOffsetFrequency(void *handle, const char *selector, double offsetStartFrequency, double offsetStopFrequency, int offsetSideband)
@@ -261,7 +238,7 @@ int RFmxLTE_SEMCfgOffsetRBWFilterArray(void *handle, const char *selector, const
 
 int RFmxLTE_SEMCfgOffsetBandwidthIntegral(void *handle, const char *selector, int offsetBandwidthIntegral)
 {
-    return CfgI32(handle, selector, SEM_OFFSET_BANDWIDTH_INTEGRAL, offsetBandwidthIntegral);
+    return lte_cfg_i32(handle, selector, SEM_OFFSET_BANDWIDTH_INTEGRAL, offsetBandwidthIntegral);
 }
 
 int RFmxLTE_SEMCfgOffsetBandwidthIntegralArray(void *handle, const char *selector, const int *offsetBandwidthIntegral, int arraySize)
@@ -293,7 +270,7 @@ int RFmxLTE_SEMCfgOffsetRelativeLimitArray(void *handle, const char *selector, c
 
 int RFmxLTE_SEMCfgOffsetLimitFailMask(void *handle, const char *selector, int limitFailMask)
 {
-    return CfgI32(handle, selector, SEM_OFFSET_LIMIT_FAIL_MASK, limitFailMask);
+    return lte_cfg_i32(handle, selector, SEM_OFFSET_LIMIT_FAIL_MASK, limitFailMask);
 }
 
 int RFmxLTE_SEMCfgOffsetLimitFailMaskArray(void *handle, const char *selector, const int *limitFailMask, int arraySize)
@@ -305,7 +282,7 @@ int RFmxLTE_SEMCfgOffsetLimitFailMaskArray(void *handle, const char *selector, c
 
 int RFmxLTE_SEMCfgComponentCarrierMaximumOutputPower(void *handle, const char *selector, double componentCarrierMaximumOutputPower)
 {
-    return CfgF64(handle, selector, SEM_COMPONENT_CARRIER_MAXIMUM_OUTPUT_POWER, componentCarrierMaximumOutputPower);
+    return lte_cfg_f64(handle, selector, SEM_COMPONENT_CARRIER_MAXIMUM_OUTPUT_POWER, componentCarrierMaximumOutputPower);
 }
 
 int RFmxLTE_SEMCfgComponentCarrierMaximumOutputPowerArray(void *handle, const char *selector, const double *componentCarrierMaximumOutputPower, int arraySize)
